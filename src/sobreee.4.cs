@@ -545,9 +545,11 @@ namespace GeneXus.Programs
 					ConfirmValues0D0( ) ;
 				}
 				trnEnded = 1;
+				context.CommitDataStores("sobreee",pr_default);
 			}
 			else
 			{
+				context.RollbackDataStores("sobreee",pr_default);
 			}
 			// If an error occurred, the pending redirect and screen return are cancelled so the
 			// user stays on the form with the messages.
