@@ -409,6 +409,8 @@ namespace GeneXus.Programs
 				standaloneModal0D41( ) ;
 				dynload_actions( ) ;
 				/* Send stream and clear */
+				this.nGXsfl_171_idx = nGXsfl_171_idx;
+				this.sGXsfl_171_idx = sGXsfl_171_idx;
 				SendRow0D41( ) ;
 				nGXsfl_171_idx = (short)(nGXsfl_171_idx+1);
 				// The row suffix is the index left-padded to four digits. For example, index 7
