@@ -17,7 +17,7 @@ var gx = {
 			var deleted = row && row.querySelector('input[name^="nRcdDeleted_"]');
 			if (e.key === 'Delete' && deleted) {
 				deleted.value = '1';
-				row.style.textDecoration = 'line-through';
+				row.style.opacity = '0.4';
 			}
 		},
 		onkeypress: function () { return true; },

@@ -409,6 +409,7 @@ namespace GeneXus.Programs
 				standaloneModal0D41( ) ;
 				dynload_actions( ) ;
 				/* Send stream and clear */
+				// The parameters hide the fields of the same names, which SendRow0D41 reads.
 				this.nGXsfl_171_idx = nGXsfl_171_idx;
 				this.sGXsfl_171_idx = sGXsfl_171_idx;
 				SendRow0D41( ) ;
