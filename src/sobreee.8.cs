@@ -195,8 +195,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Loads the envelope a toolbar button moved to, for update; a key given in the URL follows
-		/// it. With nothing to move to, the envelope shown stays.
+		/// Loads the envelope a toolbar button moved to, in the page's mode (a new-envelope form
+		/// moves into update); a key given in the URL follows it. With nothing to move to, the
+		/// envelope shown stays.
 		/// </summary>
 		protected void ShowFound0D40( )
 		{
@@ -214,7 +215,10 @@ namespace GeneXus.Programs
 				{
 					AV13SobreEEId = A236SobreEEId;
 				}
-				Gx_mode = "UPD";
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Gx_mode = "UPD";
+				}
 				getByPrimaryKey( ) ;
 				disable_std_buttons( ) ;
 			}

@@ -175,15 +175,15 @@ namespace GeneXus.Http
       }
 
       /* A transaction that closes goes back to the page that opened it, remembered from the
-         first request; where there is none, the page is shown anew. */
+         first request; where there is none, to the address the page was first opened with. */
       public void webExecute( )
       {
          GxContext context = dataArea.Context;
          HttpContext http = context.HttpContext;
          string returnKey = "GxReturn:" + dataArea.GetPgmname( );
-         if ( http.Request.HttpMethod == "GET" && http.Request.UrlReferrer != null && http.Request.UrlReferrer.AbsolutePath != http.Request.Url.AbsolutePath )
+         if ( http.Request.HttpMethod == "GET" && ( http.Request.UrlReferrer == null || http.Request.UrlReferrer.AbsolutePath != http.Request.Url.AbsolutePath ) )
          {
-            http.Session[returnKey] = http.Request.UrlReferrer.ToString( );
+            http.Session[returnKey] = http.Request.UrlReferrer == null ? http.Request.RawUrl : http.Request.UrlReferrer.ToString( );
          }
          dataArea.ExecuteStartEvent( );
          dataArea.DispatchEvents( );
