@@ -74,9 +74,11 @@ namespace GeneXus.Programs
 			else
 			{
 				// The key is not found in the table. If it differs from the loaded key, this is a
-				// new key, so the record is inserted whatever the mode.
+				// new key, so the record is inserted, in insert mode, whatever the mode was.
 				if ( ( A1EmpresaId != Z1EmpresaId ) || ( A236SobreEEId != Z236SobreEEId ) )
 				{
+					Gx_mode = "INS";
+					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
 					GX_FocusControl = edtEmpresaId_Internalname;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
 					Insert0D40( ) ;
@@ -597,6 +599,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0D40( )
 		{
+			pr_default.close(15);
 		}
 
 		protected void AfterConfirm0D40( )

@@ -457,7 +457,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0D41( )
 		{
-			pr_default.close(1);
+			pr_default.close(21);
 		}
 
 		protected void AfterConfirm0D41( )

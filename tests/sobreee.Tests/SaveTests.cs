@@ -77,6 +77,15 @@ namespace sobreee.Tests
         }
 
         [Fact]
+        public void UpdateUnderAKeyNotStoredInsertsANewEnvelope()
+        {
+            Envelope(1, 7);
+            var page = Press(Press(Host.Get("sobreee.aspx?INS,0,0"), "EFIRST."), "EENTER.", new Dictionary<string, string> { { "SOBREEEID", "9" }, { "SOBREEEESTADO", "COPIA" } });
+            Assert.Equal(new[] { "Los datos han sido agregados." }, Messages(page));
+            Assert.Equal("7=ENVIADO;9=COPIA", Host.Scalar("SELECT string_agg(SobreEEId || '=' || SobreEEEstado, ';' ORDER BY SobreEEId) FROM SobreEE"));
+        }
+
+        [Fact]
         public void AnEnvelopeChangedMeanwhileIsNotOverwritten()
         {
             Envelope(1, 7);
