@@ -28,7 +28,6 @@ namespace GeneXus.Programs
 			initialize_properties( ) ;
 			INITENV( ) ;
 			gxfirstwebparm = GetNextPar( ) ;
-			gxfirstwebparm_bkp = gxfirstwebparm ;
 			if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_Valid_Empresaid") == 0 )
 			{
 				Valid_Empresaid( (long)(NumberUtil.Val( GetNextPar( ), "."))) ;

@@ -45,7 +45,7 @@ namespace GeneXus.Programs
          // envelope's date fields. The Z copies and the row buffers below use the same value.
          A237SobreEEFecha = DateTime.MinValue;
          lblTextblocksobreeefechahora_Jsonclick = "";
-         A238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+         A238SobreEEFechaHora = DateTime.MinValue;
          lblTextblocksobreeexmlgenerado_Jsonclick = "";
          A196SobreEEXMLGenerado = "";
          lblTextblocksobreeeidreceptor_Jsonclick = "";
@@ -107,7 +107,7 @@ namespace GeneXus.Programs
          // fresh form each pair starts equal. The Z copies of the XML and the two acknowledgement
          // texts are set further down, after the session and transaction context.
          Z237SobreEEFecha = DateTime.MinValue;
-         Z238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+         Z238SobreEEFechaHora = DateTime.MinValue;
          Z308SobreeEENomArch = "";
          Z241SobreEEEstado = "";
          Z306SobreEECorreoOrigen = "";

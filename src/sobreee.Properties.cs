@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 			while ( idxLst <= Form.Jscriptsrc.Count )
 			{
 				context.AddJavascriptSource(StringUtil.RTrim( ((String)Form.Jscriptsrc.Item(idxLst))), "?2016122912302056");
-				idxLst = (int)(idxLst+1);
+				idxLst = idxLst+1;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 			init_default_properties( ) ;
 			Form.Headerrawhtml = "";
 			Form.Background = "";
-			Form.Backcolor = (int)(0xFFFFFF);
+			Form.Backcolor = 0xFFFFFF;
 			Form.Caption = "Sobre Entre Empresas";
 			edtSobreEEGlosa_Jsonclick = "";
 			edtSobreEEMotivo_Jsonclick = "";

@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 						GX_FocusControl = edtSobreEEFechaHora_Internalname;
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
 						wbErr = true;
-						A238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+						A238SobreEEFechaHora = DateTime.MinValue;
 						n238SobreEEFechaHora = false;
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A238SobreEEFechaHora", context.localUtil.TToC( A238SobreEEFechaHora, 8, 5, 0, 3, "/", ":", " "));
 					}

@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 				{
 					subGridsobreee_rechazo_Linesclass = subGridsobreee_rechazo_Class+"Odd";
 				}
-				subGridsobreee_rechazo_Backcolor = (int)(0xFFFFFF);
+				subGridsobreee_rechazo_Backcolor = 0xFFFFFF;
 			}
 			else if ( subGridsobreee_rechazo_Backcolorstyle == 3 )
 			{
@@ -253,9 +253,9 @@ namespace GeneXus.Programs
 				// Report style alternates by row parity. Even indexes (2, 4, …) get colour 0x0 and
 				// the "Even" class, while odd indexes get white and "Odd". Because indexes start
 				// at 1, the first row is odd.
-				if ( ((int)((nGXsfl_171_idx) % (2))) == 0 )
+				if ( nGXsfl_171_idx % 2 == 0 )
 				{
-					subGridsobreee_rechazo_Backcolor = (int)(0x0);
+					subGridsobreee_rechazo_Backcolor = 0x0;
 					if ( StringUtil.StrCmp(subGridsobreee_rechazo_Class, "") != 0 )
 					{
 						subGridsobreee_rechazo_Linesclass = subGridsobreee_rechazo_Class+"Even";
@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					subGridsobreee_rechazo_Backcolor = (int)(0xFFFFFF);
+					subGridsobreee_rechazo_Backcolor = 0xFFFFFF;
 					if ( StringUtil.StrCmp(subGridsobreee_rechazo_Class, "") != 0 )
 					{
 						subGridsobreee_rechazo_Linesclass = subGridsobreee_rechazo_Class+"Odd";
